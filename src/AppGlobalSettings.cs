@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
-using LLama.Sampling;
-using MonoTorrent;
 using Windows.ApplicationModel;
 using Windows.Foundation;
 using Windows.Globalization;

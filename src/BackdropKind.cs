@@ -1,0 +1,7 @@
+namespace WhisperUI;
+
+public enum BackdropKind
+{
+    Acrylic,
+    SoundSinusWave
+}
