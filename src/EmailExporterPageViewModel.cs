@@ -379,9 +379,11 @@ namespace WhisperUI
         {
             try
             {
-                // Folders flagged NoSelect cannot be opened, so they are left out of the list but
-                // their children are still walked below.
-                if (!folder.Attributes.HasFlag(FolderAttributes.NoSelect))
+                // Folders flagged NoSelect (or NonExistent, which implies it) and the namespace
+                // root cannot be opened, so they are left out of the list but their children are
+                // still walked below.
+                if (!folder.IsNamespace && !folder.Attributes.HasFlag(FolderAttributes.NoSelect) &&
+                    !folder.Attributes.HasFlag(FolderAttributes.NonExistent))
                 {
                     await folder.OpenAsync(FolderAccess.ReadOnly);
                     folders.Add(new EmailFolder
@@ -683,11 +685,12 @@ namespace WhisperUI
                 HtmlTagCallback = (ctx, writer) =>
                 {
                     // These tags are dropped together with everything inside them, so no scripts
-                    // or embedded content reach the exported file.
+                    // or embedded content reach the exported file. Embed is an empty element with
+                    // no end tag, so suppressing its content would drop the rest of the body.
                     if (ctx.TagId == HtmlTagId.Script || ctx.TagId == HtmlTagId.IFrame ||
                         ctx.TagId == HtmlTagId.Object || ctx.TagId == HtmlTagId.Embed)
                     {
-                        ctx.SuppressInnerContent = true;
+                        ctx.SuppressInnerContent = !ctx.TagId.IsEmptyElement();
                         ctx.DeleteTag = true;
                         ctx.DeleteEndTag = true;
                         return;
