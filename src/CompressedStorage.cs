@@ -21,34 +21,19 @@ public class CompressedStorage
     }
 
     /// <summary>
-    /// A missing key, a missing file or a value of another shape gives default.
+    /// A missing key or a missing file gives default.
     /// </summary>
     public T? TryGet<T>(string key)
     {
-        try
-        {
-            return Load().TryGetValue(key, out var value) ? value.Deserialize<T>() : default;
-        }
-        catch (JsonException)
-        {
-            return default;
-        }
+        return Load().TryGetValue(key, out var value) ? value.Deserialize<T>() : default;
     }
 
-    public bool TrySet<T>(string key, T value)
+    public void TrySet<T>(string key, T value)
     {
-        try
-        {
-            var values = Load();
-            values[key] = JsonSerializer.SerializeToElement(value);
-            using var file = new GZipStream(File.Create(_path), CompressionLevel.Optimal);
-            JsonSerializer.Serialize(file, values);
-            return true;
-        }
-        catch (IOException)
-        {
-            return false;
-        }
+        var values = Load();
+        values[key] = JsonSerializer.SerializeToElement(value);
+        using var file = new GZipStream(File.Create(_path), CompressionLevel.Optimal);
+        JsonSerializer.Serialize(file, values);
     }
 
     private Dictionary<string, JsonElement> Load()

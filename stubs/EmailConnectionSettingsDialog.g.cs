@@ -26,18 +26,14 @@ namespace WhisperUI
                 ProviderComboBox.Items.Add(new ComboBoxItem { Content = provider });
             }
             ProviderComboBox.SelectionChanged += ProviderComboBox_SelectionChanged;
+            CustomServerPanel = new StackPanel();
             IMAPServerTextBox = new TextBox();
-            CustomServerPanel = new StackPanel { Children = { IMAPServerTextBox } };
+            PortPanel = new StackPanel();
             PortTextBox = new TextBox();
-            PortPanel = new StackPanel { Children = { PortTextBox } };
             UsernameTextBox = new TextBox();
             PasswordBox = new PasswordBox();
             UseSSLCheckBox = new CheckBox { Content = "Use SSL", IsChecked = true };
             ConnectionStatusText = new TextBlock();
-            Content = new StackPanel
-            {
-                Children = { ProviderComboBox, CustomServerPanel, PortPanel, UsernameTextBox, PasswordBox, UseSSLCheckBox, ConnectionStatusText }
-            };
         }
     }
 }

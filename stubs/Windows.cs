@@ -141,7 +141,7 @@ namespace Windows.Storage
 
     public class StorageFolder
     {
-        public StorageFolder(string path) => Path = Directory.CreateDirectory(path).FullName;
+        public StorageFolder(string path) => Path = path;
         public string Path { get; }
     }
 
@@ -154,8 +154,8 @@ namespace Windows.Storage
             Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
             "Packages", ApplicationModel.Package.Current.Id.FamilyName);
 
-        public StorageFolder LocalFolder => new(System.IO.Path.Combine(PackageFolder, "LocalState"));
-        public StorageFolder LocalCacheFolder => new(System.IO.Path.Combine(PackageFolder, "LocalCache"));
+        public StorageFolder LocalFolder => new(Directory.CreateDirectory(System.IO.Path.Combine(PackageFolder, "LocalState")).FullName);
+        public StorageFolder LocalCacheFolder => new(Directory.CreateDirectory(System.IO.Path.Combine(PackageFolder, "LocalCache")).FullName);
     }
 
     public static class FileIO

@@ -28,8 +28,7 @@ public class SettingsAccessor
 
     public string? GetValue(string key, string? defaultValue = null)
     {
-        lock (_values)
-            return _values.TryGetValue(key, out var value) ? value : defaultValue;
+        return _values.TryGetValue(key, out var value) ? value : defaultValue;
     }
 
     /// <summary>
@@ -45,21 +44,15 @@ public class SettingsAccessor
     /// </summary>
     public void SetValue(string key, string? value)
     {
-        lock (_values)
-        {
-            if (value == null) _values.Remove(key);
-            else _values[key] = value;
-            Save();
-        }
+        if (value == null) _values.Remove(key);
+        else _values[key] = value;
+        Save();
     }
 
     public void ResetAll()
     {
-        lock (_values)
-        {
-            _values.Clear();
-            Save();
-        }
+        _values.Clear();
+        Save();
     }
 
     private void Save() => File.WriteAllText(_path, JsonSerializer.Serialize(_values));

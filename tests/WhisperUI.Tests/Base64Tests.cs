@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Windows.ApplicationModel.DataTransfer;
@@ -103,7 +104,7 @@ public class Base64Tests
     }
 
     [Fact]
-    public void Copy_PutsTheOutputOnTheClipboard_UntilTheInputChanges()
+    public async Task Copy_PutsTheOutputOnTheClipboard_UntilTheInputChanges()
     {
         var canExecuteChanged = 0;
         _vm.CopyToClipboardCommand.CanExecuteChanged += (_, _) => canExecuteChanged++;
@@ -115,7 +116,7 @@ public class Base64Tests
         Assert.True(_vm.CopyToClipboardCommand.CanExecute(null));
         _vm.CopyToClipboardCommand.Execute(null);
 
-        Assert.Equal("aGk=", Clipboard.GetContent().GetTextAsync().Result);
+        Assert.Equal("aGk=", await Clipboard.GetContent().GetTextAsync());
         Assert.True(_vm.IsCopyButtonGreen);
         _vm.InputText = "hello";
         Assert.False(_vm.IsCopyButtonGreen);
