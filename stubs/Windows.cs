@@ -54,22 +54,7 @@ namespace Windows.ApplicationModel
 {
     public class PackageId
     {
-        public string Name { get; init; }
-        public string Publisher { get; init; }
-
-        /// <summary>Name, "_", and the publisher id: 13 base32 characters of the publisher's SHA-256.</summary>
-        public string FamilyName
-        {
-            get
-            {
-                var hash = SHA256.HashData(Encoding.Unicode.GetBytes(Publisher));
-                var bits = BitConverter.ToUInt64(hash.Take(8).Reverse().ToArray());
-                var id = new StringBuilder();
-                for (int i = 0; i < 13; i++)
-                    id.Append("0123456789abcdefghjkmnpqrstvwxyz"[(int)((i < 12 ? bits >> (59 - 5 * i) : bits << 1) & 31)]);
-                return $"{Name}_{id}";
-            }
-        }
+        public string FamilyName { get; init; }
     }
 
     /// <summary>The installed package: its identity comes from Package.appxmanifest beside the program.</summary>
@@ -81,11 +66,17 @@ namespace Windows.ApplicationModel
 
         public static Package Current => _current ??= Load();
 
+        /// <summary>The family name is Name, "_", and the publisher id: 13 base32 characters of the publisher's SHA-256.</summary>
         private static Package Load()
         {
             var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Package.appxmanifest"));
             var identity = manifest.Root.Elements().First(e => e.Name.LocalName == "Identity");
-            return new Package { Id = new PackageId { Name = (string)identity.Attribute("Name"), Publisher = (string)identity.Attribute("Publisher") } };
+            var hash = SHA256.HashData(Encoding.Unicode.GetBytes((string)identity.Attribute("Publisher")));
+            var bits = BitConverter.ToUInt64(hash.Take(8).Reverse().ToArray());
+            var id = new StringBuilder();
+            for (int i = 0; i < 13; i++)
+                id.Append("0123456789abcdefghjkmnpqrstvwxyz"[(int)((i < 12 ? bits >> (59 - 5 * i) : bits << 1) & 31)]);
+            return new Package { Id = new PackageId { FamilyName = $"{(string)identity.Attribute("Name")}_{id}" } };
         }
     }
 }
