@@ -434,9 +434,10 @@ namespace WhisperUI
                 {
                     // DateTime drops the offset, so the range is compared using local wall-clock
                     // values. IMAP delivery searches match by day only, so the time of day in
-                    // either bound has no effect.
+                    // either bound has no effect. BEFORE excludes its day, so the bound is the
+                    // day after EndDate and the end day counts.
                     query = SearchQuery.DeliveredAfter(StartDate.Value.DateTime)
-                        .And(SearchQuery.DeliveredBefore(EndDate.Value.DateTime));
+                        .And(SearchQuery.DeliveredBefore(EndDate.Value.DateTime.AddDays(1)));
                 }
 
                 var uids = await folder.SearchAsync(query);

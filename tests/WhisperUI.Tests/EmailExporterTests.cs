@@ -128,7 +128,7 @@ public class EmailExporterTests
 
         _vm.UseDateRange = true;
         _vm.StartDate = _server.Today.AddDays(-15);
-        _vm.EndDate = _server.Today.AddDays(1);
+        _vm.EndDate = _server.Today.AddDays(-1);
         _vm.StatusMessage = string.Empty;
         _vm.SelectedFolder = _vm.SelectedFolder;
         TestSetup.WaitUntil(() => _vm.StatusMessage.StartsWith("Loaded"));
