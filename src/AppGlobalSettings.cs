@@ -1132,7 +1132,7 @@ public static class AppGlobalSettings
     public static bool UseBackgroundIsRunning => CurrentSettingsAccessor.GetBool(nameof(UseBackgroundIsRunning), true);
     public static bool UseFFmpegListDevices => CurrentSettingsAccessor.GetBool(nameof(UseFFmpegListDevices), false);
     public static bool UseFFmpegCutFiles => CurrentSettingsAccessor.GetBool(nameof(UseFFmpegCutFiles), true);
-    public static bool UseDetectDeviceLost => CurrentSettingsAccessor.GetBool(nameof(UseFFmpegListDevices), true);
+    public static bool UseDetectDeviceLost => CurrentSettingsAccessor.GetBool(nameof(UseDetectDeviceLost), true);
     public static bool WhisperDisplayCLI => CurrentSettingsAccessor.GetBool(nameof(WhisperDisplayCLI), false);
     /// <summary>
     /// The SRTGen variant defaults to a light theme, all others to dark.
@@ -1163,7 +1163,7 @@ public static class AppGlobalSettings
                 result = "zh_Hans";
                 break;
             case "ChineseTraditional":
-                result = "zh-Hant";
+                result = "zh_Hant";
                 break;
             case "Auto":
                 result = "en";
@@ -1452,7 +1452,7 @@ public static class AppGlobalSettings
         IsAICurrencyApp ? typeof(AICurrencyPage) :
         IsUTCNowApp ? typeof(UTCNowPage) :
         IsAssistantMaxApp ? typeof(AssistantMaxChatPage) :
-        IsWhisperUIApp ? typeof(ShellPage) :
+        IsWhisperUIApp && !IsTranscribeProApp ? typeof(ShellPage) :
         IsTranscribeProApp ? typeof(ShellPSPage) :
         IsYtDlpApp ? typeof(TPlayer.Views.YtDlpPage) :
         IsSubtitleTranslatorApp ? typeof(TranslatePage) :

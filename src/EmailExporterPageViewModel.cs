@@ -306,6 +306,7 @@ namespace WhisperUI
                 {
                     await _imapClient.DisconnectAsync(true);
                 }
+                _imapClient?.Dispose();
 
                 _imapClient = new ImapClient();
                 // A non-numeric port makes int.Parse throw, and the catch reports that as a failed
@@ -342,10 +343,10 @@ namespace WhisperUI
                 if (_imapClient == null || !_imapClient.IsConnected)
                 {
                     // A dropped or missing connection is rebuilt from the current fields. A
-                    // failure leaves the status text set by TestConnectionAsync in place and stops
-                    // here.
+                    // success has already listed the folders and a failure leaves the status text
+                    // set by TestConnectionAsync in place, so either way this call stops here.
                     await TestConnectionAsync();
-                    if (!IsConnectionSuccessful) return;
+                    return;
                 }
 
                 var folders = new List<EmailFolder>();
@@ -418,8 +419,10 @@ namespace WhisperUI
             {
                 if (_imapClient == null || !_imapClient.IsConnected)
                 {
+                    // A successful reconnect selects a folder, which loads it, so this load stops
+                    // here rather than run beside that one on the same client.
                     await TestConnectionAsync();
-                    if (!IsConnectionSuccessful) return;
+                    return;
                 }
 
                 ShowProgress = true;
@@ -454,7 +457,7 @@ namespace WhisperUI
                         Subject = message.Subject ?? "(No subject)",
                         From = message.From?.ToString() ?? "Unknown",
                         To = message.To?.ToString() ?? "Unknown",
-                        Date = message.Date.DateTime,
+                        Date = message.Date.LocalDateTime,
                         Body = message.TextBody ?? message.HtmlBody ?? string.Empty,
                         HasAttachments = message.Attachments.Any(),
                         IsSelected = false,
@@ -605,6 +608,16 @@ namespace WhisperUI
                             break;
                     }
 
+                    // Attachments are saved beside the export as "<file name>_<attachment name>".
+                    if (IncludeAttachments)
+                    {
+                        foreach (var attachment in email.MimeMessage.Attachments.OfType<MimePart>())
+                        {
+                            using var stream = File.Create(Path.Combine(OutputFolder, $"{fileName}_{SanitizeFileName(attachment.FileName ?? "attachment")}"));
+                            await attachment.Content.DecodeToAsync(stream);
+                        }
+                    }
+
                     // Progress runs from 0 to 100. Example: after the 3rd of 12 messages it reads
                     // 25.
                     ProgressValue = (double)(i + 1) / emailsToExport.Count * 100.0;
@@ -638,9 +651,9 @@ namespace WhisperUI
             var from = System.Net.WebUtility.HtmlEncode(email.From ?? string.Empty);
             var to = System.Net.WebUtility.HtmlEncode(email.To ?? string.Empty);
             var date = System.Net.WebUtility.HtmlEncode(email.Date.ToString());
-            // The body is passed through a filter rather than encoded, so that message HTML still
-            // renders. A plain-text body goes through the same converter.
-            var body = FilterBodyHtml(email.Body ?? string.Empty);
+            // An HTML body is passed through a filter rather than encoded, so that message HTML
+            // still renders. A plain-text body is converted to HTML, keeping its line breaks.
+            var body = email.MimeMessage?.TextBody != null ? new TextToHtml { OutputHtmlFragment = true }.Convert(email.Body) : FilterBodyHtml(email.Body ?? string.Empty);
 
             var html = $"<!DOCTYPE html>\r\n" +
                       "<html>\r\n" +

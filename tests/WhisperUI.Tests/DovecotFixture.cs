@@ -128,7 +128,7 @@ public sealed class DovecotFixture : IDisposable
         Process.Start("chown", $"-R 65534:65534 {_dir}/home").WaitForExit();
 
         var plain = Message("Plain hello", Today.AddDays(-1));
-        plain.Body = new TextPart("plain") { Text = "Hello from the plain message, about the budget." };
+        plain.Body = new TextPart("plain") { Text = "Hello <team> from the plain message,\nabout the budget." };
         var html = Message("Report <Q3> & more", Today.AddDays(-10));
         html.Body = new TextPart("html") { Text = HtmlBody };
         var withFile = Message("With attachment", Today.AddDays(-40));

@@ -22,6 +22,7 @@ public class EmailExporterTests
     {
         _server = server;
         _vm.UseDateRange = false;
+        _vm.IncludeAttachments = false;
     }
 
     /// <summary>
@@ -154,6 +155,15 @@ public class EmailExporterTests
         _vm.SearchText = "";
         Run(_vm.SearchEmailsCommand, () => _vm.StatusMessage.StartsWith("Loaded"));
         Assert.Equal(3, _vm.Emails.Count);
+
+        // Before any connection, the reconnect loads INBOX, and no second load runs beside it.
+        var fresh = new EmailExporterPageViewModel { ProviderIndex = 3, IMAPServer = "127.0.0.1", Port = _server.Port.ToString(), UseSSL = false, Username = DovecotFixture.User, Password = DovecotFixture.Secret, SearchText = "" };
+        var statuses = new System.Collections.Concurrent.ConcurrentQueue<string>();
+        fresh.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(fresh.StatusMessage)) statuses.Enqueue(fresh.StatusMessage); };
+        fresh.SearchEmailsCommand.Execute(null);
+        TestSetup.WaitUntil(() => fresh.StatusMessage?.StartsWith("Loaded") == true || fresh.StatusMessage?.StartsWith("Error") == true);
+        System.Threading.Thread.Sleep(500);
+        Assert.Equal(new[] { "Testing connection...", "Loading emails...", "Loaded 3 emails" }, statuses);
     }
 
     [Fact]
@@ -192,7 +202,8 @@ public class EmailExporterTests
         Assert.Equal(3, pdf.Length);
         Assert.All(pdf, f => Assert.EndsWith(".html", f));
 
-        var html = File.ReadAllText(Export(1, all: true).Single(f => f.Contains("Report")));
+        var htmls = Export(1, all: true);
+        var html = File.ReadAllText(htmls.Single(f => f.Contains("Report")));
         foreach (var removed in new[] { "<script", "alert(1)", "<iframe", "<object", "<embed", "onclick", "javascript:" })
             Assert.DoesNotContain(removed, html);
         Assert.Contains("<b>report</b>", html);
@@ -200,6 +211,7 @@ public class EmailExporterTests
         Assert.Contains("<p>after embed</p>", html);
         Assert.Contains("<title>Report &lt;Q3&gt; &amp; more</title>", html);
         Assert.Contains("&lt;alice@example.org&gt;", html);
+        Assert.Contains("Hello &lt;team&gt; from the plain message,<br/>", File.ReadAllText(htmls.Single(f => f.Contains("Plain hello"))));
 
         _vm.Emails.Single(e => e.Subject == "With attachment").IsSelected = true;
         var eml = MimeMessage.Load(Assert.Single(Export(2, all: false)));
@@ -213,8 +225,10 @@ public class EmailExporterTests
 
         var plain = _vm.Emails.Single(e => e.Subject == "Plain hello");
         plain.IsSelected = true;
+        _vm.IncludeAttachments = true;
         var txt = Export(3, all: false);
-        Assert.Equal(2, txt.Length);
+        Assert.Equal(3, txt.Length);
+        Assert.Equal("attached notes", File.ReadAllText(txt.Single(f => f.EndsWith("_With attachment_notes.txt"))));
         Assert.Equal($"From: {plain.From}\r\nTo: {plain.To}\r\nDate: {plain.Date}\r\nSubject: Plain hello\r\n\r\n{plain.Body}",
             File.ReadAllText(txt.Single(f => f.EndsWith("_Plain hello.txt"))));
     }

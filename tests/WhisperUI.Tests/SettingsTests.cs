@@ -40,6 +40,9 @@ public class SettingsTests : IDisposable
         _store.SetValue(nameof(AppGlobalSettings.ProfileID), "");
         Assert.Equal(10, AppGlobalSettings.PhotoMakerStyleRatio);
         Assert.Equal(0, AppGlobalSettings.ProfileID);
+        _store.SetValue(nameof(AppGlobalSettings.UseFFmpegListDevices), "True");
+        _store.SetValue(nameof(AppGlobalSettings.UseDetectDeviceLost), "False");
+        Assert.False(AppGlobalSettings.UseDetectDeviceLost);
     }
 
     [Fact]
@@ -100,7 +103,7 @@ public class SettingsTests : IDisposable
         AppInfo.PackageFamilyName = "Dortarel.TranscribePro_vh662ya3184ma";
         Assert.True(AppGlobalSettings.IsTranscribeProApp);
         Assert.True(AppGlobalSettings.IsWhisperUIApp);
-        Assert.Equal(typeof(ShellPage), AppGlobalSettings.GetRootPage);
+        Assert.Equal(typeof(ShellPSPage), AppGlobalSettings.GetRootPage);
     }
 
     [Fact]
