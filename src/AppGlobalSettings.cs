@@ -462,12 +462,12 @@ public static class AppGlobalSettings
     /// Never returns null: the default is "mp4" for the video upscaler variant and "mkv" otherwise,
     /// and an empty stored value gets the same default.
     /// </summary>
-    public static string? TranscodeVideoFormat { get { var val = CurrentSettingsAccessor.GetValue("VideoFormat", IsAIVideoUpscalerApp ? "mp4" : "mkv").IfEmptyUse(IsAIVideoUpscalerApp ? "mp4" : "mkv"); return val; } }
+    public static string? TranscodeVideoFormat => CurrentSettingsAccessor.GetValue("VideoFormat", IsAIVideoUpscalerApp ? "mp4" : "mkv").IfEmptyUse(IsAIVideoUpscalerApp ? "mp4" : "mkv");
     /// <summary>
     /// The default encoder depends on the variant: libx264 for the video upscaler,
     /// h264_videotoolbox for macOS, hevc_nvenc otherwise.
     /// </summary>
-    public static string? TranscodeVideoEncoder { get { var val = CurrentSettingsAccessor.GetValue("VideoEncoder", IsAIVideoUpscalerApp ? "libx264" : IsSkiaMacOSApp ? "h264_videotoolbox" : "hevc_nvenc").IfEmptyUse(IsAIVideoUpscalerApp ? "libx264" : IsSkiaMacOSApp ? "h264_videotoolbox" : "hevc_nvenc"); return val; } }
+    public static string? TranscodeVideoEncoder => CurrentSettingsAccessor.GetValue("VideoEncoder", IsAIVideoUpscalerApp ? "libx264" : IsSkiaMacOSApp ? "h264_videotoolbox" : "hevc_nvenc").IfEmptyUse(IsAIVideoUpscalerApp ? "libx264" : IsSkiaMacOSApp ? "h264_videotoolbox" : "hevc_nvenc");
     /// <summary>
     /// The default here is "copy", so null is returned only when "Automatic" has been stored
     /// explicitly.
@@ -589,9 +589,9 @@ public static class AppGlobalSettings
     {
         get
         {
-            if (ollama_server_handle.IsNotEmptyItems() && IntPtr.TryParse(ollama_server_handle,out var hwnd))
+            if (ollama_server_handle.IsNotEmptyItems() && IntPtr.TryParse(ollama_server_handle,out var handle))
             {
-                return hwnd;
+                return handle;
             }
             return default;
         }
@@ -695,8 +695,7 @@ public static class AppGlobalSettings
     {
         get
         {
-            var val = SubtitleCustomFontColorHex;
-            var argb = val;
+            var argb = SubtitleCustomFontColorHex;
             var a = byte.Parse(argb.Substring(1, 2), System.Globalization.NumberStyles.HexNumber);
             var r = byte.Parse(argb.Substring(3, 2), System.Globalization.NumberStyles.HexNumber);
             var g = byte.Parse(argb.Substring(5, 2), System.Globalization.NumberStyles.HexNumber);
@@ -716,7 +715,6 @@ public static class AppGlobalSettings
         get
         {
             var argb = SubtitleCustomFontColorHex;
-            var a = argb.Substring(1, 2);
             var r = argb.Substring(3, 2);
             var g = argb.Substring(5, 2);
             var b = argb.Substring(7, 2);
@@ -1498,8 +1496,7 @@ public static class AppGlobalSettings
         }
         if (downloadLocation.IsEmptyItems())
         {
-            var lcl = Windows.Storage.UserDataPaths.GetDefault();
-            downloadLocation = lcl.Downloads;
+            downloadLocation = Windows.Storage.UserDataPaths.GetDefault().Downloads;
         }
         return downloadLocation;
     }

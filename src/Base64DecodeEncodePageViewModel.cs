@@ -112,7 +112,7 @@ public class Base64DecodeEncodePageViewModel : ViewModelBase
         DecodeCommand = new SimpleCommand(_ => DecodeFromBase64());
         SwapCommand = new SimpleCommand(_ => SwapInputOutput());
         CopyToClipboardCommand = new XamlCommand(async () => await CopyToClipboardAsync(), this, 
-            new[] { nameof(CanCopyToClipboard) }, new Func<object, bool>[] { obvj => CanCopyToClipboard });
+            new[] { nameof(CanCopyToClipboard) }, new Func<object, bool>[] { _ => CanCopyToClipboard });
         DownloadCommand = new SimpleCommand(async _ => await DownloadAsync());
         ClearCommand = new SimpleCommand(_ => Clear());
         LoadFromFileCommand = new SimpleCommand(async _ => await LoadFromFileAsync());
